@@ -11,10 +11,8 @@ namespace ServerSync
 
         public ConfigSync(string name)
         {
-            Name = name;
         }
 
-        public string Name { get; }
         public string DisplayName { get; set; }
         public string CurrentVersion { get; set; }
         public string MinimumRequiredVersion { get; set; }

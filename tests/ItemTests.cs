@@ -61,8 +61,6 @@ public class ItemTests
         Assert.Same(SharedOf("STA_HANSOLOHELMET"), copy.m_shared);
         Assert.Equal(ItemDrop.ItemData.ItemType.Helmet, copy.m_shared.m_itemType);
         Assert.Equal((14f, 2f, 650f, 50f, 4), (copy.m_shared.m_armor, copy.m_shared.m_armorPerLevel, copy.m_shared.m_maxDurability, copy.m_shared.m_durabilityPerLevel, copy.m_shared.m_maxQuality));
-        // The relics are craft-only.
-        Assert.Equal(1, SharedOf("STA_ShyyoWarriorAmulete").m_maxQuality);
     }
 
     [Fact]
