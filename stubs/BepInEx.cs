@@ -119,13 +119,9 @@ namespace BepInEx.Configuration
                 return (ConfigEntry<T>)existing;
             }
 
-            var entry = new ConfigEntry<T>(this, section, key, defaultValue, configDescription ?? new ConfigDescription(""));
+            T value = m_unbound.Remove((section, key), out string text) && TryRead(text, typeof(T), out object read) ? (T)read : defaultValue;
+            var entry = new ConfigEntry<T>(this, section, key, value, configDescription ?? new ConfigDescription(""));
             m_entries[(section, key)] = entry;
-            if (m_unbound.Remove((section, key), out string text) && TryRead(text, typeof(T), out object value))
-            {
-                entry.BoxedValue = value;
-            }
-
             Save();
             return entry;
         }
@@ -242,10 +238,10 @@ namespace BepInEx.Configuration
     {
         private T m_value;
 
-        internal ConfigEntry(ConfigFile configFile, string section, string key, T defaultValue, ConfigDescription description)
+        internal ConfigEntry(ConfigFile configFile, string section, string key, T value, ConfigDescription description)
             : base(configFile, section, key, typeof(T), description)
         {
-            m_value = defaultValue;
+            m_value = value;
         }
 
         /// <summary>A change raises SettingChanged and writes the file.</summary>

@@ -47,10 +47,12 @@ namespace ItemManager
             set
             {
                 m_recipeIsActive = value;
-                value.SettingChanged += (_, _) => m_recipes.ForEach(recipe => recipe.m_enabled = IsActive);
-                m_recipes.ForEach(recipe => recipe.m_enabled = IsActive);
+                value.SettingChanged += (_, _) => EnableRecipes();
+                EnableRecipes();
             }
         }
+
+        private void EnableRecipes() => m_recipes.ForEach(recipe => recipe.m_enabled = IsActive);
 
         private bool IsActive => m_recipeIsActive == null || System.Convert.ToInt32(m_recipeIsActive.BoxedValue) != 0;
 

@@ -84,10 +84,9 @@ public class PluginTests(GameFixture game)
     [Fact]
     public void Destroying_the_plugin_saves_its_config()
     {
-        GameFixture copy = game;
-        File.Delete(copy.ConfigPath);
-        Object.Destroy(copy.Plugin);
-        Assert.Contains("[STA_C3POHELMET]", File.ReadAllText(copy.ConfigPath));
+        File.Delete(game.ConfigPath);
+        Object.Destroy(game.Plugin);
+        Assert.Contains("[STA_C3POHELMET]", File.ReadAllText(game.ConfigPath));
     }
 
     private static string SetSwitch(string file, string section, string value) =>
