@@ -7031,6 +7031,10 @@ namespace Vikingsoldrepublicexp
             tunicaCapeBlue.RecipeIsActive =
                 _recipeIsActiveConfig;
 
+            MaterialReplacer.RegisterPlayerArmorDoubleSided(
+                tunicaCapeBlue.Prefab
+            );
+
             // The pauldrons set only a recipe and max quality 1. Slot and stats come from the
             // prefab.
             var hombrerasComandateBlack =
