@@ -4421,27 +4421,128 @@ namespace Vikingsoldrepublicexp
                 capaOuter.Prefab
             );
             
-            // Despite the variable name, this is the helmet prefab, and it is typed Helmet below.
-            var rebelPilotoFleetChest =
+            var rebelPilotoFleetHelmet =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_RebelFleetTrooperhelmet"
                 );
 
-            rebelPilotoFleetChest.Name.English(
+            rebelPilotoFleetHelmet.Name.English(
                 "Rebel Fleet Trooper Helmet"
             );
 
-            rebelPilotoFleetChest.Name.Spanish(
+            rebelPilotoFleetHelmet.Name.Spanish(
                 "Casco de Soldado de la Flota Rebelde"
             );
 
-            rebelPilotoFleetChest.Description.English(
+            rebelPilotoFleetHelmet.Description.English(
                 "A standard combat helmet issued to Rebel Fleet Troopers, offering lightweight protection while preserving awareness and mobility."
             );
 
-            rebelPilotoFleetChest.Description.Spanish(
+            rebelPilotoFleetHelmet.Description.Spanish(
                 "Un casco de combate estándar utilizado por los soldados de la Flota Rebelde, ofreciendo protección ligera sin sacrificar movilidad ni visibilidad."
+            );
+
+            rebelPilotoFleetHelmet.Crafting.Add(
+                "ForjaEstelar",
+                2
+            );
+
+            rebelPilotoFleetHelmet.RequiredItems.Add(
+                "Iron",
+                9
+            );
+
+            rebelPilotoFleetHelmet.RequiredItems.Add(
+                "LeatherScraps",
+                6
+            );
+
+            rebelPilotoFleetHelmet.RequiredItems.Add(
+                "ORV_Plastoide",
+                5
+            );
+
+            // Iron 3 and Plastoide 2 per level.
+            rebelPilotoFleetHelmet.RequiredUpgradeItems.Add(
+                "Iron",
+                3
+            );
+
+            rebelPilotoFleetHelmet.RequiredUpgradeItems.Add(
+                "ORV_Plastoide",
+                2
+            );
+
+            rebelPilotoFleetHelmet.CraftAmount = 1;
+
+            var rebelPilotoFleetHelmetShared =
+                rebelPilotoFleetHelmet.Prefab
+                    .GetComponent<
+                        ItemDrop>()
+                    .m_itemData.m_shared;
+
+            // Helmet slot.
+            rebelPilotoFleetHelmetShared.m_itemType =
+                ItemType.Helmet;
+
+            // 17 + 3 × 2 = 23 armour at quality 4.
+            rebelPilotoFleetHelmetShared.m_armor =
+                17f;
+
+            rebelPilotoFleetHelmetShared.m_armorPerLevel =
+                2f;
+
+            // 750 + 3 × 55 = 915 durability at quality 4.
+            rebelPilotoFleetHelmetShared.m_maxDurability =
+                750f;
+
+            rebelPilotoFleetHelmetShared.m_durabilityPerLevel =
+                55f;
+
+            rebelPilotoFleetHelmetShared.m_movementModifier =
+                0f;
+
+            rebelPilotoFleetHelmetShared.m_maxQuality =
+                4;
+
+            _recipeIsActiveConfig =
+                config(
+                    "STA_RebelFleetTrooperhelmet",
+                    "IsRecipeEnabled",
+                    Toggle.On,
+                    ""
+                );
+
+            rebelPilotoFleetHelmet.RecipeIsActive =
+                _recipeIsActiveConfig;
+
+            // Only the helmet of this set uses preserve-PBR; chest and legs use the Wookiee-armour
+            // registration.
+            MaterialReplacer.RegisterPlayerArmorPreservePBR(
+                rebelPilotoFleetHelmet.Prefab
+            );
+
+            var rebelPilotoFleetChest =
+                new Item(
+                    "starwarsarmadurasexp",
+                    "STA_RebelFleetTrooperCHEST"
+                );
+
+            rebelPilotoFleetChest.Name.English(
+                "Rebel Fleet Trooper Uniform"
+            );
+
+            rebelPilotoFleetChest.Name.Spanish(
+                "Uniforme de Soldado de la Flota Rebelde"
+            );
+
+            rebelPilotoFleetChest.Description.English(
+                "The practical combat uniform of a Rebel Fleet Trooper, worn aboard Alliance vessels and during defensive ground operations."
+            );
+
+            rebelPilotoFleetChest.Description.Spanish(
+                "El práctico uniforme de combate de un soldado de la Flota Rebelde, utilizado a bordo de naves de la Alianza y durante operaciones defensivas en tierra."
             );
 
             rebelPilotoFleetChest.Crafting.Add(
@@ -4451,23 +4552,33 @@ namespace Vikingsoldrepublicexp
 
             rebelPilotoFleetChest.RequiredItems.Add(
                 "Iron",
-                9
+                15
             );
 
             rebelPilotoFleetChest.RequiredItems.Add(
                 "LeatherScraps",
-                6
+                12
             );
 
             rebelPilotoFleetChest.RequiredItems.Add(
                 "ORV_Plastoide",
+                7
+            );
+
+            rebelPilotoFleetChest.RequiredItems.Add(
+                "LinenThread",
+                6
+            );
+
+            // Iron 5, LeatherScraps 4 and Plastoide 2 per level. LinenThread is craft-only.
+            rebelPilotoFleetChest.RequiredUpgradeItems.Add(
+                "Iron",
                 5
             );
 
-            // Iron 3 and Plastoide 2 per level.
             rebelPilotoFleetChest.RequiredUpgradeItems.Add(
-                "Iron",
-                3
+                "LeatherScraps",
+                4
             );
 
             rebelPilotoFleetChest.RequiredUpgradeItems.Add(
@@ -4483,141 +4594,28 @@ namespace Vikingsoldrepublicexp
                         ItemDrop>()
                     .m_itemData.m_shared;
 
-            // Helmet slot, going by the prefab, not the variable name.
+            // Chest slot.
             rebelPilotoFleetChestShared.m_itemType =
-                ItemType.Helmet;
+                ItemType.Chest;
 
-            // 17 + 3 × 2 = 23 armour at quality 4.
+            // 20 + 3 × 2 = 26 armour at quality 4.
             rebelPilotoFleetChestShared.m_armor =
-                17f;
+                20f;
 
             rebelPilotoFleetChestShared.m_armorPerLevel =
                 2f;
 
-            // 750 + 3 × 55 = 915 durability at quality 4.
-            rebelPilotoFleetChestShared.m_maxDurability =
-                750f;
-
-            rebelPilotoFleetChestShared.m_durabilityPerLevel =
-                55f;
-
-            rebelPilotoFleetChestShared.m_movementModifier =
-                0f;
-
-            rebelPilotoFleetChestShared.m_maxQuality =
-                4;
-
-            _recipeIsActiveConfig =
-                config(
-                    "STA_RebelFleetTrooperhelmet",
-                    "IsRecipeEnabled",
-                    Toggle.On,
-                    ""
-                );
-
-            rebelPilotoFleetChest.RecipeIsActive =
-                _recipeIsActiveConfig;
-
-            // Only the helmet of this set uses preserve-PBR; chest and legs use the Wookiee-armour
-            // registration.
-            MaterialReplacer.RegisterPlayerArmorPreservePBR(
-                rebelPilotoFleetChest.Prefab
-            );
-
-            // Despite the variable name, this is the chest prefab, typed Chest below.
-            var rebelPilotoFleetPantalon =
-                new Item(
-                    "starwarsarmadurasexp",
-                    "STA_RebelFleetTrooperCHEST"
-                );
-
-            rebelPilotoFleetPantalon.Name.English(
-                "Rebel Fleet Trooper Uniform"
-            );
-
-            rebelPilotoFleetPantalon.Name.Spanish(
-                "Uniforme de Soldado de la Flota Rebelde"
-            );
-
-            rebelPilotoFleetPantalon.Description.English(
-                "The practical combat uniform of a Rebel Fleet Trooper, worn aboard Alliance vessels and during defensive ground operations."
-            );
-
-            rebelPilotoFleetPantalon.Description.Spanish(
-                "El práctico uniforme de combate de un soldado de la Flota Rebelde, utilizado a bordo de naves de la Alianza y durante operaciones defensivas en tierra."
-            );
-
-            rebelPilotoFleetPantalon.Crafting.Add(
-                "ForjaEstelar",
-                2
-            );
-
-            rebelPilotoFleetPantalon.RequiredItems.Add(
-                "Iron",
-                15
-            );
-
-            rebelPilotoFleetPantalon.RequiredItems.Add(
-                "LeatherScraps",
-                12
-            );
-
-            rebelPilotoFleetPantalon.RequiredItems.Add(
-                "ORV_Plastoide",
-                7
-            );
-
-            rebelPilotoFleetPantalon.RequiredItems.Add(
-                "LinenThread",
-                6
-            );
-
-            // Iron 5, LeatherScraps 4 and Plastoide 2 per level. LinenThread is craft-only.
-            rebelPilotoFleetPantalon.RequiredUpgradeItems.Add(
-                "Iron",
-                5
-            );
-
-            rebelPilotoFleetPantalon.RequiredUpgradeItems.Add(
-                "LeatherScraps",
-                4
-            );
-
-            rebelPilotoFleetPantalon.RequiredUpgradeItems.Add(
-                "ORV_Plastoide",
-                2
-            );
-
-            rebelPilotoFleetPantalon.CraftAmount = 1;
-
-            var rebelPilotoFleetPantalonShared =
-                rebelPilotoFleetPantalon.Prefab
-                    .GetComponent<
-                        ItemDrop>()
-                    .m_itemData.m_shared;
-
-            // Chest slot, going by the prefab, not the variable name.
-            rebelPilotoFleetPantalonShared.m_itemType =
-                ItemType.Chest;
-
-            // 20 + 3 × 2 = 26 armour at quality 4.
-            rebelPilotoFleetPantalonShared.m_armor =
-                20f;
-
-            rebelPilotoFleetPantalonShared.m_armorPerLevel =
-                2f;
-
             // 850 + 3 × 65 = 1045 durability at quality 4.
-            rebelPilotoFleetPantalonShared.m_maxDurability =
+            rebelPilotoFleetChestShared.m_maxDurability =
                 850f;
 
-            rebelPilotoFleetPantalonShared.m_durabilityPerLevel =
+            rebelPilotoFleetChestShared.m_durabilityPerLevel =
                 65f;
 
-            rebelPilotoFleetPantalonShared.m_movementModifier =
+            rebelPilotoFleetChestShared.m_movementModifier =
                 -0.01f;
 
-            rebelPilotoFleetPantalonShared.m_maxQuality =
+            rebelPilotoFleetChestShared.m_maxQuality =
                 4;
 
             _recipeIsActiveConfig =
@@ -4628,10 +4626,10 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            rebelPilotoFleetPantalon.RecipeIsActive =
+            rebelPilotoFleetChest.RecipeIsActive =
                 _recipeIsActiveConfig;
 
-            MaterialReplacer.RegisterWookieeArmorForShaderSwap(rebelPilotoFleetPantalon.Prefab);
+            MaterialReplacer.RegisterWookieeArmorForShaderSwap(rebelPilotoFleetChest.Prefab);
             
             var rebelPilotoFleetLegs =
                 new Item(
