@@ -3095,89 +3095,89 @@ namespace Vikingsoldrepublicexp
             MaterialReplacer.RegisterWookieeArmorForShaderSwap(pilotoDuroHelmet.Prefab);
 
             // Heavier level-2 pilot helmet.
-            var pilotoDuroHelmet2 =
+            var pilotoHeavyDutyHelmet =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HevyDutipilot"
                 );
 
-            pilotoDuroHelmet2.Name.English(
+            pilotoHeavyDutyHelmet.Name.English(
                 "Heavy Duty Pilot Helmet"
             );
 
-            pilotoDuroHelmet2.Name.Spanish(
+            pilotoHeavyDutyHelmet.Name.Spanish(
                 "Casco de Piloto Pesado"
             );
 
-            pilotoDuroHelmet2.Description.English(
+            pilotoHeavyDutyHelmet.Description.English(
                 "A reinforced pilot helmet designed for dangerous combat flights and heavily contested airspace."
             );
 
-            pilotoDuroHelmet2.Description.Spanish(
+            pilotoHeavyDutyHelmet.Description.Spanish(
                 "Un casco de piloto reforzado diseñado para vuelos de combate peligrosos y zonas aéreas intensamente disputadas."
             );
 
-            pilotoDuroHelmet2.Crafting.Add(
+            pilotoHeavyDutyHelmet.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            pilotoDuroHelmet2.RequiredItems.Add(
+            pilotoHeavyDutyHelmet.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            pilotoDuroHelmet2.RequiredItems.Add(
+            pilotoHeavyDutyHelmet.RequiredItems.Add(
                 "Bronze",
                 5
             );
 
-            pilotoDuroHelmet2.RequiredItems.Add(
+            pilotoHeavyDutyHelmet.RequiredItems.Add(
                 "ORV_Plastoide",
                 6
             );
 
             // Iron 4 and Plastoide 2 per level. Bronze is craft-only.
-            pilotoDuroHelmet2.RequiredUpgradeItems.Add(
+            pilotoHeavyDutyHelmet.RequiredUpgradeItems.Add(
                 "Iron",
                 4
             );
 
-            pilotoDuroHelmet2.RequiredUpgradeItems.Add(
+            pilotoHeavyDutyHelmet.RequiredUpgradeItems.Add(
                 "ORV_Plastoide",
                 2
             );
 
-            pilotoDuroHelmet2.CraftAmount = 1;
+            pilotoHeavyDutyHelmet.CraftAmount = 1;
 
-            var pilotoDuroHelmet2Shared =
-                pilotoDuroHelmet2.Prefab
+            var pilotoHeavyDutyHelmetShared =
+                pilotoHeavyDutyHelmet.Prefab
                     .GetComponent<
                         ItemDrop>()
                     .m_itemData.m_shared;
 
-            pilotoDuroHelmet2Shared.m_itemType =
+            pilotoHeavyDutyHelmetShared.m_itemType =
                 ItemType.Helmet;
 
             // 20 + 3 × 2 = 26 armour at quality 4.
-            pilotoDuroHelmet2Shared.m_armor =
+            pilotoHeavyDutyHelmetShared.m_armor =
                 20f;
 
-            pilotoDuroHelmet2Shared.m_armorPerLevel =
+            pilotoHeavyDutyHelmetShared.m_armorPerLevel =
                 2f;
 
             // 850 + 3 × 60 = 1030 durability at quality 4.
-            pilotoDuroHelmet2Shared.m_maxDurability =
+            pilotoHeavyDutyHelmetShared.m_maxDurability =
                 850f;
 
-            pilotoDuroHelmet2Shared.m_durabilityPerLevel =
+            pilotoHeavyDutyHelmetShared.m_durabilityPerLevel =
                 60f;
 
             // One of the helmets with a speed penalty: 1% slower.
-            pilotoDuroHelmet2Shared.m_movementModifier =
+            pilotoHeavyDutyHelmetShared.m_movementModifier =
                 -0.01f;
 
-            pilotoDuroHelmet2Shared.m_maxQuality =
+            pilotoHeavyDutyHelmetShared.m_maxQuality =
                 4;
 
             _recipeIsActiveConfig =
@@ -3188,10 +3188,10 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            pilotoDuroHelmet2.RecipeIsActive =
+            pilotoHeavyDutyHelmet.RecipeIsActive =
                 _recipeIsActiveConfig;
 
-            MaterialReplacer.RegisterWookieeArmorForShaderSwap(pilotoDuroHelmet2.Prefab);
+            MaterialReplacer.RegisterWookieeArmorForShaderSwap(pilotoHeavyDutyHelmet.Prefab);
 
             var pilotoHumanHelmet =
                 new Item(
@@ -4226,86 +4226,86 @@ namespace Vikingsoldrepublicexp
             );
             
             // Same recipe and stats as the cape above.
-            var capa3 =
+            var capaWarrior =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_CAPA1"
                 );
 
-            capa3.Name.English(
+            capaWarrior.Name.English(
                 "Warrior's Cape"
             );
 
-            capa3.Name.Spanish(
+            capaWarrior.Name.Spanish(
                 "Capa de Guerrero"
             );
 
-            capa3.Description.English(
+            capaWarrior.Description.English(
                 "A battle-worn cape favored by warriors who travel far from the safety of civilization."
             );
 
-            capa3.Description.Spanish(
+            capaWarrior.Description.Spanish(
                 "Una capa marcada por la batalla, utilizada por guerreros que viajan lejos de la seguridad de la civilización."
             );
 
-            capa3.Crafting.Add(
+            capaWarrior.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            capa3.RequiredItems.Add(
+            capaWarrior.RequiredItems.Add(
                 "Iron",
                 6
             );
 
-            capa3.RequiredItems.Add(
+            capaWarrior.RequiredItems.Add(
                 "LeatherScraps",
                 10
             );
 
-            capa3.RequiredItems.Add(
+            capaWarrior.RequiredItems.Add(
                 "LinenThread",
                 8
             );
 
-            capa3.RequiredUpgradeItems.Add(
+            capaWarrior.RequiredUpgradeItems.Add(
                 "Iron",
                 2
             );
 
-            capa3.RequiredUpgradeItems.Add(
+            capaWarrior.RequiredUpgradeItems.Add(
                 "LinenThread",
                 3
             );
 
-            capa3.CraftAmount = 1;
+            capaWarrior.CraftAmount = 1;
 
-            var capa3Shared =
-                capa3.Prefab
+            var capaWarriorShared =
+                capaWarrior.Prefab
                     .GetComponent<
                         ItemDrop>()
                     .m_itemData.m_shared;
 
-            capa3Shared.m_itemType =
+            capaWarriorShared.m_itemType =
                 ItemType.Shoulder;
 
             // 9 armour at quality 4, as for the first cape.
-            capa3Shared.m_armor =
+            capaWarriorShared.m_armor =
                 6f;
 
-            capa3Shared.m_armorPerLevel =
+            capaWarriorShared.m_armorPerLevel =
                 1f;
 
-            capa3Shared.m_maxDurability =
+            capaWarriorShared.m_maxDurability =
                 700f;
 
-            capa3Shared.m_durabilityPerLevel =
+            capaWarriorShared.m_durabilityPerLevel =
                 50f;
 
-            capa3Shared.m_movementModifier =
+            capaWarriorShared.m_movementModifier =
                 0f;
 
-            capa3Shared.m_maxQuality =
+            capaWarriorShared.m_maxQuality =
                 4;
 
             _recipeIsActiveConfig =
@@ -4316,11 +4316,11 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            capa3.RecipeIsActive =
+            capaWarrior.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             MaterialReplacer.RegisterWookieeArmorForShaderSwap(
-                capa3.Prefab
+                capaWarrior.Prefab
             );
             
             // Third cape with the same values.
