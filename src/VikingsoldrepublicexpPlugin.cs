@@ -1714,33 +1714,33 @@ namespace Vikingsoldrepublicexp
 
             shinHatiHelmet.CraftAmount = 1;
 
-            var shinHellmetShared =
+            var shinHatiHelmetShared =
                 shinHatiHelmet.Prefab
                     .GetComponent<
                         ItemDrop>()
                     .m_itemData.m_shared;
 
-            shinHellmetShared.m_itemType =
+            shinHatiHelmetShared.m_itemType =
                 ItemType.Helmet;
 
             // 34 + 3 × 4 = 46 armour at quality 4.
-            shinHellmetShared.m_armor =
+            shinHatiHelmetShared.m_armor =
                 34f;
 
-            shinHellmetShared.m_armorPerLevel =
+            shinHatiHelmetShared.m_armorPerLevel =
                 4f;
 
             // 1100 + 3 × 80 = 1340 durability at quality 4.
-            shinHellmetShared.m_maxDurability =
+            shinHatiHelmetShared.m_maxDurability =
                 1100f;
 
-            shinHellmetShared.m_durabilityPerLevel =
+            shinHatiHelmetShared.m_durabilityPerLevel =
                 80f;
 
-            shinHellmetShared.m_movementModifier =
+            shinHatiHelmetShared.m_movementModifier =
                 0f;
 
-            shinHellmetShared.m_maxQuality =
+            shinHatiHelmetShared.m_maxQuality =
                 4;
 
             _recipeIsActiveConfig =
@@ -7395,56 +7395,56 @@ namespace Vikingsoldrepublicexp
             );
             
             // The Jedi variants repeat the plain pauldron recipe exactly.
-            var hombrerasComandateJedibLack =
+            var hombrerasComandateJediBlack =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HOMBRERASDECOMANDANTEJEDIBLACK"
                 );
 
-            hombrerasComandateJedibLack.Name.English(
+            hombrerasComandateJediBlack.Name.English(
                 "Black Jedi Commander Pauldrons"
             );
 
-            hombrerasComandateJedibLack.Name.Spanish(
+            hombrerasComandateJediBlack.Name.Spanish(
                 "Hombreras de Comandante Jedi Negras"
             );
 
-            hombrerasComandateJedibLack.Description.English(
+            hombrerasComandateJediBlack.Description.English(
                 "Black Jedi commander pauldrons combining traditional Jedi attire with battlefield command equipment."
             );
 
-            hombrerasComandateJedibLack.Description.Spanish(
+            hombrerasComandateJediBlack.Description.Spanish(
                 "Hombreras negras de comandante Jedi que combinan la vestimenta tradicional Jedi con equipo de mando de batalla."
             );
 
-            hombrerasComandateJedibLack.Crafting.Add(
+            hombrerasComandateJediBlack.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            hombrerasComandateJedibLack.RequiredItems.Add(
+            hombrerasComandateJediBlack.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            hombrerasComandateJedibLack.RequiredItems.Add(
+            hombrerasComandateJediBlack.RequiredItems.Add(
                 "LeatherScraps",
                 6
             );
 
-            hombrerasComandateJedibLack.RequiredItems.Add(
+            hombrerasComandateJediBlack.RequiredItems.Add(
                 "ORV_Plastoide",
                 4
             );
 
-            hombrerasComandateJedibLack.RequiredItems.Add(
+            hombrerasComandateJediBlack.RequiredItems.Add(
                 "LinenThread",
                 4
             );
 
-            hombrerasComandateJedibLack.CraftAmount = 1;
+            hombrerasComandateJediBlack.CraftAmount = 1;
 
-            hombrerasComandateJedibLack.Prefab
+            hombrerasComandateJediBlack.Prefab
                 .GetComponent<
                     ItemDrop>()
                 .m_itemData.m_shared
@@ -7458,64 +7458,64 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            hombrerasComandateJedibLack.RecipeIsActive =
+            hombrerasComandateJediBlack.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             MaterialReplacer.RegisterPlayerArmorDoubleSided(
-                hombrerasComandateJedibLack.Prefab
+                hombrerasComandateJediBlack.Prefab
             );
             
             // Same recipe and quality cap.
-            var hombrerasComandateJediblue =
+            var hombrerasComandateJediBlue =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HOMBRERASDECOMANDANTEJEDIBLUE"
                 );
 
-            hombrerasComandateJediblue.Name.English(
+            hombrerasComandateJediBlue.Name.English(
                 "Blue Jedi Commander Pauldrons"
             );
 
-            hombrerasComandateJediblue.Name.Spanish(
+            hombrerasComandateJediBlue.Name.Spanish(
                 "Hombreras de Comandante Jedi Azules"
             );
 
-            hombrerasComandateJediblue.Description.English(
+            hombrerasComandateJediBlue.Description.English(
                 "Blue Jedi commander pauldrons combining traditional Jedi attire with battlefield command equipment."
             );
 
-            hombrerasComandateJediblue.Description.Spanish(
+            hombrerasComandateJediBlue.Description.Spanish(
                 "Hombreras azules de comandante Jedi que combinan la vestimenta tradicional Jedi con equipo de mando de batalla."
             );
 
-            hombrerasComandateJediblue.Crafting.Add(
+            hombrerasComandateJediBlue.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            hombrerasComandateJediblue.RequiredItems.Add(
+            hombrerasComandateJediBlue.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            hombrerasComandateJediblue.RequiredItems.Add(
+            hombrerasComandateJediBlue.RequiredItems.Add(
                 "LeatherScraps",
                 6
             );
 
-            hombrerasComandateJediblue.RequiredItems.Add(
+            hombrerasComandateJediBlue.RequiredItems.Add(
                 "ORV_Plastoide",
                 4
             );
 
-            hombrerasComandateJediblue.RequiredItems.Add(
+            hombrerasComandateJediBlue.RequiredItems.Add(
                 "LinenThread",
                 4
             );
 
-            hombrerasComandateJediblue.CraftAmount = 1;
+            hombrerasComandateJediBlue.CraftAmount = 1;
 
-            hombrerasComandateJediblue.Prefab
+            hombrerasComandateJediBlue.Prefab
                 .GetComponent<
                     ItemDrop>()
                 .m_itemData.m_shared
@@ -7529,64 +7529,64 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            hombrerasComandateJediblue.RecipeIsActive =
+            hombrerasComandateJediBlue.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             MaterialReplacer.RegisterPlayerArmorDoubleSided(
-                hombrerasComandateJediblue.Prefab
+                hombrerasComandateJediBlue.Prefab
             );
             
             // Same recipe and quality cap.
-            var hombrerasComandateJedicream =
+            var hombrerasComandateJediCream =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HOMBRERASDECOMANDANTEJEDICREMA"
                 );
 
-            hombrerasComandateJedicream.Name.English(
+            hombrerasComandateJediCream.Name.English(
                 "Cream Jedi Commander Pauldrons"
             );
 
-            hombrerasComandateJedicream.Name.Spanish(
+            hombrerasComandateJediCream.Name.Spanish(
                 "Hombreras de Comandante Jedi Crema"
             );
 
-            hombrerasComandateJedicream.Description.English(
+            hombrerasComandateJediCream.Description.English(
                 "Cream-colored Jedi commander pauldrons combining traditional Jedi attire with battlefield command equipment."
             );
 
-            hombrerasComandateJedicream.Description.Spanish(
+            hombrerasComandateJediCream.Description.Spanish(
                 "Hombreras color crema de comandante Jedi que combinan la vestimenta tradicional Jedi con equipo de mando de batalla."
             );
 
-            hombrerasComandateJedicream.Crafting.Add(
+            hombrerasComandateJediCream.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            hombrerasComandateJedicream.RequiredItems.Add(
+            hombrerasComandateJediCream.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            hombrerasComandateJedicream.RequiredItems.Add(
+            hombrerasComandateJediCream.RequiredItems.Add(
                 "LeatherScraps",
                 6
             );
 
-            hombrerasComandateJedicream.RequiredItems.Add(
+            hombrerasComandateJediCream.RequiredItems.Add(
                 "ORV_Plastoide",
                 4
             );
 
-            hombrerasComandateJedicream.RequiredItems.Add(
+            hombrerasComandateJediCream.RequiredItems.Add(
                 "LinenThread",
                 4
             );
 
-            hombrerasComandateJedicream.CraftAmount = 1;
+            hombrerasComandateJediCream.CraftAmount = 1;
 
-            hombrerasComandateJedicream.Prefab
+            hombrerasComandateJediCream.Prefab
                 .GetComponent<
                     ItemDrop>()
                 .m_itemData.m_shared
@@ -7600,64 +7600,64 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            hombrerasComandateJedicream.RecipeIsActive =
+            hombrerasComandateJediCream.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             MaterialReplacer.RegisterPlayerArmorDoubleSided(
-                hombrerasComandateJedicream.Prefab
+                hombrerasComandateJediCream.Prefab
             );
             
             // Same recipe and quality cap.
-            var hombrerasComandateJediplomas =
+            var hombrerasComandateJediPlomas =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HOMBRERASDECOMANDANTEJEDIPLOMAS"
                 );
 
-            hombrerasComandateJediplomas.Name.English(
+            hombrerasComandateJediPlomas.Name.English(
                 "Gray Jedi Commander Pauldrons"
             );
 
-            hombrerasComandateJediplomas.Name.Spanish(
+            hombrerasComandateJediPlomas.Name.Spanish(
                 "Hombreras de Comandante Jedi Grises"
             );
 
-            hombrerasComandateJediplomas.Description.English(
+            hombrerasComandateJediPlomas.Description.English(
                 "Gray Jedi commander pauldrons combining traditional Jedi attire with battlefield command equipment."
             );
 
-            hombrerasComandateJediplomas.Description.Spanish(
+            hombrerasComandateJediPlomas.Description.Spanish(
                 "Hombreras grises de comandante Jedi que combinan la vestimenta tradicional Jedi con equipo de mando de batalla."
             );
 
-            hombrerasComandateJediplomas.Crafting.Add(
+            hombrerasComandateJediPlomas.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            hombrerasComandateJediplomas.RequiredItems.Add(
+            hombrerasComandateJediPlomas.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            hombrerasComandateJediplomas.RequiredItems.Add(
+            hombrerasComandateJediPlomas.RequiredItems.Add(
                 "LeatherScraps",
                 6
             );
 
-            hombrerasComandateJediplomas.RequiredItems.Add(
+            hombrerasComandateJediPlomas.RequiredItems.Add(
                 "ORV_Plastoide",
                 4
             );
 
-            hombrerasComandateJediplomas.RequiredItems.Add(
+            hombrerasComandateJediPlomas.RequiredItems.Add(
                 "LinenThread",
                 4
             );
 
-            hombrerasComandateJediplomas.CraftAmount = 1;
+            hombrerasComandateJediPlomas.CraftAmount = 1;
 
-            hombrerasComandateJediplomas.Prefab
+            hombrerasComandateJediPlomas.Prefab
                 .GetComponent<
                     ItemDrop>()
                 .m_itemData.m_shared
@@ -7671,11 +7671,11 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            hombrerasComandateJediplomas.RecipeIsActive =
+            hombrerasComandateJediPlomas.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             MaterialReplacer.RegisterPlayerArmorDoubleSided(
-                hombrerasComandateJediplomas.Prefab
+                hombrerasComandateJediPlomas.Prefab
             );
             
             // Last recipe toggle bound in Awake, so _recipeIsActiveConfig ends up holding this
