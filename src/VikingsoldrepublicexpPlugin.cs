@@ -7035,60 +7035,60 @@ namespace Vikingsoldrepublicexp
 
             // The pauldrons set only a recipe and max quality 1. Slot and stats come from the
             // prefab.
-            var hombrerasComandateBlack =
+            var hombrerasComandanteBlack =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HOMBRERASDECOMANDANTEBLACK"
                 );
 
-            hombrerasComandateBlack.Name.English(
+            hombrerasComandanteBlack.Name.English(
                 "Black Commander Pauldrons"
             );
 
-            hombrerasComandateBlack.Name.Spanish(
+            hombrerasComandanteBlack.Name.Spanish(
                 "Hombreras de Comandante Negras"
             );
 
-            hombrerasComandateBlack.Description.English(
+            hombrerasComandanteBlack.Description.English(
                 "Black commander pauldrons worn as a symbol of battlefield authority and rank."
             );
 
-            hombrerasComandateBlack.Description.Spanish(
+            hombrerasComandanteBlack.Description.Spanish(
                 "Hombreras negras de comandante utilizadas como símbolo de autoridad y rango en el campo de batalla."
             );
 
-            hombrerasComandateBlack.Crafting.Add(
+            hombrerasComandanteBlack.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
             // Craft cost only; the same four materials for every pauldron colour.
-            hombrerasComandateBlack.RequiredItems.Add(
+            hombrerasComandanteBlack.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            hombrerasComandateBlack.RequiredItems.Add(
+            hombrerasComandanteBlack.RequiredItems.Add(
                 "LeatherScraps",
                 6
             );
 
-            hombrerasComandateBlack.RequiredItems.Add(
+            hombrerasComandanteBlack.RequiredItems.Add(
                 "ORV_Plastoide",
                 4
             );
 
-            hombrerasComandateBlack.RequiredItems.Add(
+            hombrerasComandanteBlack.RequiredItems.Add(
                 "LinenThread",
                 4
             );
 
             // One per craft, with no upgrades.
-            hombrerasComandateBlack.CraftAmount = 1;
+            hombrerasComandanteBlack.CraftAmount = 1;
 
             // Quality 1 matches the empty upgrade list. Raising it without adding upgrade items
             // would make upgrades cost nothing.
-            hombrerasComandateBlack.Prefab
+            hombrerasComandanteBlack.Prefab
                 .GetComponent<
                     ItemDrop>()
                 .m_itemData.m_shared
@@ -7102,65 +7102,65 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            hombrerasComandateBlack.RecipeIsActive =
+            hombrerasComandanteBlack.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             // Each pauldron is registered right after its recipe toggle.
             MaterialReplacer.RegisterPlayerArmorDoubleSided(
-                hombrerasComandateBlack.Prefab
+                hombrerasComandanteBlack.Prefab
             );
 
             // Same as the black pauldrons apart from prefab and text.
-            var hombrerasComandateBlue =
+            var hombrerasComandanteBlue =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HOMBRERASDECOMANDANTEBLUE"
                 );
 
-            hombrerasComandateBlue.Name.English(
+            hombrerasComandanteBlue.Name.English(
                 "Blue Commander Pauldrons"
             );
 
-            hombrerasComandateBlue.Name.Spanish(
+            hombrerasComandanteBlue.Name.Spanish(
                 "Hombreras de Comandante Azules"
             );
 
-            hombrerasComandateBlue.Description.English(
+            hombrerasComandanteBlue.Description.English(
                 "Blue commander pauldrons worn as a symbol of battlefield authority and rank."
             );
 
-            hombrerasComandateBlue.Description.Spanish(
+            hombrerasComandanteBlue.Description.Spanish(
                 "Hombreras azules de comandante utilizadas como símbolo de autoridad y rango en el campo de batalla."
             );
 
-            hombrerasComandateBlue.Crafting.Add(
+            hombrerasComandanteBlue.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            hombrerasComandateBlue.RequiredItems.Add(
+            hombrerasComandanteBlue.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            hombrerasComandateBlue.RequiredItems.Add(
+            hombrerasComandanteBlue.RequiredItems.Add(
                 "LeatherScraps",
                 6
             );
 
-            hombrerasComandateBlue.RequiredItems.Add(
+            hombrerasComandanteBlue.RequiredItems.Add(
                 "ORV_Plastoide",
                 4
             );
 
-            hombrerasComandateBlue.RequiredItems.Add(
+            hombrerasComandanteBlue.RequiredItems.Add(
                 "LinenThread",
                 4
             );
 
-            hombrerasComandateBlue.CraftAmount = 1;
+            hombrerasComandanteBlue.CraftAmount = 1;
 
-            hombrerasComandateBlue.Prefab
+            hombrerasComandanteBlue.Prefab
                 .GetComponent<
                     ItemDrop>()
                 .m_itemData.m_shared
@@ -7174,64 +7174,64 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            hombrerasComandateBlue.RecipeIsActive =
+            hombrerasComandanteBlue.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             MaterialReplacer.RegisterPlayerArmorDoubleSided(
-                hombrerasComandateBlue.Prefab
+                hombrerasComandanteBlue.Prefab
             );
             
             // Same recipe and quality cap.
-            var hombrerasComandateCrema =
+            var hombrerasComandanteCrema =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HOMBRERASDECOMANDANTECREMA"
                 );
 
-            hombrerasComandateCrema.Name.English(
+            hombrerasComandanteCrema.Name.English(
                 "Cream Commander Pauldrons"
             );
 
-            hombrerasComandateCrema.Name.Spanish(
+            hombrerasComandanteCrema.Name.Spanish(
                 "Hombreras de Comandante Crema"
             );
 
-            hombrerasComandateCrema.Description.English(
+            hombrerasComandanteCrema.Description.English(
                 "Cream-colored commander pauldrons worn as a symbol of battlefield authority and rank."
             );
 
-            hombrerasComandateCrema.Description.Spanish(
+            hombrerasComandanteCrema.Description.Spanish(
                 "Hombreras color crema de comandante utilizadas como símbolo de autoridad y rango en el campo de batalla."
             );
 
-            hombrerasComandateCrema.Crafting.Add(
+            hombrerasComandanteCrema.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            hombrerasComandateCrema.RequiredItems.Add(
+            hombrerasComandanteCrema.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            hombrerasComandateCrema.RequiredItems.Add(
+            hombrerasComandanteCrema.RequiredItems.Add(
                 "LeatherScraps",
                 6
             );
 
-            hombrerasComandateCrema.RequiredItems.Add(
+            hombrerasComandanteCrema.RequiredItems.Add(
                 "ORV_Plastoide",
                 4
             );
 
-            hombrerasComandateCrema.RequiredItems.Add(
+            hombrerasComandanteCrema.RequiredItems.Add(
                 "LinenThread",
                 4
             );
 
-            hombrerasComandateCrema.CraftAmount = 1;
+            hombrerasComandanteCrema.CraftAmount = 1;
 
-            hombrerasComandateCrema.Prefab
+            hombrerasComandanteCrema.Prefab
                 .GetComponent<
                     ItemDrop>()
                 .m_itemData.m_shared
@@ -7245,64 +7245,64 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            hombrerasComandateCrema.RecipeIsActive =
+            hombrerasComandanteCrema.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             MaterialReplacer.RegisterPlayerArmorDoubleSided(
-                hombrerasComandateCrema.Prefab
+                hombrerasComandanteCrema.Prefab
             );
             
             // Same recipe and quality cap.
-            var hombrerasComandatePlomas =
+            var hombrerasComandantePlomas =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HOMBRERASDECOMANDANTEPLOMAS"
                 );
 
-            hombrerasComandatePlomas.Name.English(
+            hombrerasComandantePlomas.Name.English(
                 "Gray Commander Pauldrons"
             );
 
-            hombrerasComandatePlomas.Name.Spanish(
+            hombrerasComandantePlomas.Name.Spanish(
                 "Hombreras de Comandante Grises"
             );
 
-            hombrerasComandatePlomas.Description.English(
+            hombrerasComandantePlomas.Description.English(
                 "Gray commander pauldrons worn as a symbol of battlefield authority and rank."
             );
 
-            hombrerasComandatePlomas.Description.Spanish(
+            hombrerasComandantePlomas.Description.Spanish(
                 "Hombreras grises de comandante utilizadas como símbolo de autoridad y rango en el campo de batalla."
             );
 
-            hombrerasComandatePlomas.Crafting.Add(
+            hombrerasComandantePlomas.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            hombrerasComandatePlomas.RequiredItems.Add(
+            hombrerasComandantePlomas.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            hombrerasComandatePlomas.RequiredItems.Add(
+            hombrerasComandantePlomas.RequiredItems.Add(
                 "LeatherScraps",
                 6
             );
 
-            hombrerasComandatePlomas.RequiredItems.Add(
+            hombrerasComandantePlomas.RequiredItems.Add(
                 "ORV_Plastoide",
                 4
             );
 
-            hombrerasComandatePlomas.RequiredItems.Add(
+            hombrerasComandantePlomas.RequiredItems.Add(
                 "LinenThread",
                 4
             );
 
-            hombrerasComandatePlomas.CraftAmount = 1;
+            hombrerasComandantePlomas.CraftAmount = 1;
 
-            hombrerasComandatePlomas.Prefab
+            hombrerasComandantePlomas.Prefab
                 .GetComponent<
                     ItemDrop>()
                 .m_itemData.m_shared
@@ -7316,64 +7316,64 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            hombrerasComandatePlomas.RecipeIsActive =
+            hombrerasComandantePlomas.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             MaterialReplacer.RegisterPlayerArmorDoubleSided(
-                hombrerasComandatePlomas.Prefab
+                hombrerasComandantePlomas.Prefab
             );
             
             // Same recipe and quality cap.
-            var hombrerasComandateRed =
+            var hombrerasComandanteRed =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HOMBRERASDECOMANDANTERED"
                 );
 
-            hombrerasComandateRed.Name.English(
+            hombrerasComandanteRed.Name.English(
                 "Red Commander Pauldrons"
             );
 
-            hombrerasComandateRed.Name.Spanish(
+            hombrerasComandanteRed.Name.Spanish(
                 "Hombreras de Comandante Rojas"
             );
 
-            hombrerasComandateRed.Description.English(
+            hombrerasComandanteRed.Description.English(
                 "Red commander pauldrons worn as a symbol of battlefield authority and rank."
             );
 
-            hombrerasComandateRed.Description.Spanish(
+            hombrerasComandanteRed.Description.Spanish(
                 "Hombreras rojas de comandante utilizadas como símbolo de autoridad y rango en el campo de batalla."
             );
 
-            hombrerasComandateRed.Crafting.Add(
+            hombrerasComandanteRed.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            hombrerasComandateRed.RequiredItems.Add(
+            hombrerasComandanteRed.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            hombrerasComandateRed.RequiredItems.Add(
+            hombrerasComandanteRed.RequiredItems.Add(
                 "LeatherScraps",
                 6
             );
 
-            hombrerasComandateRed.RequiredItems.Add(
+            hombrerasComandanteRed.RequiredItems.Add(
                 "ORV_Plastoide",
                 4
             );
 
-            hombrerasComandateRed.RequiredItems.Add(
+            hombrerasComandanteRed.RequiredItems.Add(
                 "LinenThread",
                 4
             );
 
-            hombrerasComandateRed.CraftAmount = 1;
+            hombrerasComandanteRed.CraftAmount = 1;
 
-            hombrerasComandateRed.Prefab
+            hombrerasComandanteRed.Prefab
                 .GetComponent<
                     ItemDrop>()
                 .m_itemData.m_shared
@@ -7387,64 +7387,64 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            hombrerasComandateRed.RecipeIsActive =
+            hombrerasComandanteRed.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             MaterialReplacer.RegisterPlayerArmorDoubleSided(
-                hombrerasComandateRed.Prefab
+                hombrerasComandanteRed.Prefab
             );
             
             // The Jedi variants repeat the plain pauldron recipe exactly.
-            var hombrerasComandateJediBlack =
+            var hombrerasComandanteJediBlack =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HOMBRERASDECOMANDANTEJEDIBLACK"
                 );
 
-            hombrerasComandateJediBlack.Name.English(
+            hombrerasComandanteJediBlack.Name.English(
                 "Black Jedi Commander Pauldrons"
             );
 
-            hombrerasComandateJediBlack.Name.Spanish(
+            hombrerasComandanteJediBlack.Name.Spanish(
                 "Hombreras de Comandante Jedi Negras"
             );
 
-            hombrerasComandateJediBlack.Description.English(
+            hombrerasComandanteJediBlack.Description.English(
                 "Black Jedi commander pauldrons combining traditional Jedi attire with battlefield command equipment."
             );
 
-            hombrerasComandateJediBlack.Description.Spanish(
+            hombrerasComandanteJediBlack.Description.Spanish(
                 "Hombreras negras de comandante Jedi que combinan la vestimenta tradicional Jedi con equipo de mando de batalla."
             );
 
-            hombrerasComandateJediBlack.Crafting.Add(
+            hombrerasComandanteJediBlack.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            hombrerasComandateJediBlack.RequiredItems.Add(
+            hombrerasComandanteJediBlack.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            hombrerasComandateJediBlack.RequiredItems.Add(
+            hombrerasComandanteJediBlack.RequiredItems.Add(
                 "LeatherScraps",
                 6
             );
 
-            hombrerasComandateJediBlack.RequiredItems.Add(
+            hombrerasComandanteJediBlack.RequiredItems.Add(
                 "ORV_Plastoide",
                 4
             );
 
-            hombrerasComandateJediBlack.RequiredItems.Add(
+            hombrerasComandanteJediBlack.RequiredItems.Add(
                 "LinenThread",
                 4
             );
 
-            hombrerasComandateJediBlack.CraftAmount = 1;
+            hombrerasComandanteJediBlack.CraftAmount = 1;
 
-            hombrerasComandateJediBlack.Prefab
+            hombrerasComandanteJediBlack.Prefab
                 .GetComponent<
                     ItemDrop>()
                 .m_itemData.m_shared
@@ -7458,64 +7458,64 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            hombrerasComandateJediBlack.RecipeIsActive =
+            hombrerasComandanteJediBlack.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             MaterialReplacer.RegisterPlayerArmorDoubleSided(
-                hombrerasComandateJediBlack.Prefab
+                hombrerasComandanteJediBlack.Prefab
             );
             
             // Same recipe and quality cap.
-            var hombrerasComandateJediBlue =
+            var hombrerasComandanteJediBlue =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HOMBRERASDECOMANDANTEJEDIBLUE"
                 );
 
-            hombrerasComandateJediBlue.Name.English(
+            hombrerasComandanteJediBlue.Name.English(
                 "Blue Jedi Commander Pauldrons"
             );
 
-            hombrerasComandateJediBlue.Name.Spanish(
+            hombrerasComandanteJediBlue.Name.Spanish(
                 "Hombreras de Comandante Jedi Azules"
             );
 
-            hombrerasComandateJediBlue.Description.English(
+            hombrerasComandanteJediBlue.Description.English(
                 "Blue Jedi commander pauldrons combining traditional Jedi attire with battlefield command equipment."
             );
 
-            hombrerasComandateJediBlue.Description.Spanish(
+            hombrerasComandanteJediBlue.Description.Spanish(
                 "Hombreras azules de comandante Jedi que combinan la vestimenta tradicional Jedi con equipo de mando de batalla."
             );
 
-            hombrerasComandateJediBlue.Crafting.Add(
+            hombrerasComandanteJediBlue.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            hombrerasComandateJediBlue.RequiredItems.Add(
+            hombrerasComandanteJediBlue.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            hombrerasComandateJediBlue.RequiredItems.Add(
+            hombrerasComandanteJediBlue.RequiredItems.Add(
                 "LeatherScraps",
                 6
             );
 
-            hombrerasComandateJediBlue.RequiredItems.Add(
+            hombrerasComandanteJediBlue.RequiredItems.Add(
                 "ORV_Plastoide",
                 4
             );
 
-            hombrerasComandateJediBlue.RequiredItems.Add(
+            hombrerasComandanteJediBlue.RequiredItems.Add(
                 "LinenThread",
                 4
             );
 
-            hombrerasComandateJediBlue.CraftAmount = 1;
+            hombrerasComandanteJediBlue.CraftAmount = 1;
 
-            hombrerasComandateJediBlue.Prefab
+            hombrerasComandanteJediBlue.Prefab
                 .GetComponent<
                     ItemDrop>()
                 .m_itemData.m_shared
@@ -7529,64 +7529,64 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            hombrerasComandateJediBlue.RecipeIsActive =
+            hombrerasComandanteJediBlue.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             MaterialReplacer.RegisterPlayerArmorDoubleSided(
-                hombrerasComandateJediBlue.Prefab
+                hombrerasComandanteJediBlue.Prefab
             );
             
             // Same recipe and quality cap.
-            var hombrerasComandateJediCream =
+            var hombrerasComandanteJediCream =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HOMBRERASDECOMANDANTEJEDICREMA"
                 );
 
-            hombrerasComandateJediCream.Name.English(
+            hombrerasComandanteJediCream.Name.English(
                 "Cream Jedi Commander Pauldrons"
             );
 
-            hombrerasComandateJediCream.Name.Spanish(
+            hombrerasComandanteJediCream.Name.Spanish(
                 "Hombreras de Comandante Jedi Crema"
             );
 
-            hombrerasComandateJediCream.Description.English(
+            hombrerasComandanteJediCream.Description.English(
                 "Cream-colored Jedi commander pauldrons combining traditional Jedi attire with battlefield command equipment."
             );
 
-            hombrerasComandateJediCream.Description.Spanish(
+            hombrerasComandanteJediCream.Description.Spanish(
                 "Hombreras color crema de comandante Jedi que combinan la vestimenta tradicional Jedi con equipo de mando de batalla."
             );
 
-            hombrerasComandateJediCream.Crafting.Add(
+            hombrerasComandanteJediCream.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            hombrerasComandateJediCream.RequiredItems.Add(
+            hombrerasComandanteJediCream.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            hombrerasComandateJediCream.RequiredItems.Add(
+            hombrerasComandanteJediCream.RequiredItems.Add(
                 "LeatherScraps",
                 6
             );
 
-            hombrerasComandateJediCream.RequiredItems.Add(
+            hombrerasComandanteJediCream.RequiredItems.Add(
                 "ORV_Plastoide",
                 4
             );
 
-            hombrerasComandateJediCream.RequiredItems.Add(
+            hombrerasComandanteJediCream.RequiredItems.Add(
                 "LinenThread",
                 4
             );
 
-            hombrerasComandateJediCream.CraftAmount = 1;
+            hombrerasComandanteJediCream.CraftAmount = 1;
 
-            hombrerasComandateJediCream.Prefab
+            hombrerasComandanteJediCream.Prefab
                 .GetComponent<
                     ItemDrop>()
                 .m_itemData.m_shared
@@ -7600,64 +7600,64 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            hombrerasComandateJediCream.RecipeIsActive =
+            hombrerasComandanteJediCream.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             MaterialReplacer.RegisterPlayerArmorDoubleSided(
-                hombrerasComandateJediCream.Prefab
+                hombrerasComandanteJediCream.Prefab
             );
             
             // Same recipe and quality cap.
-            var hombrerasComandateJediPlomas =
+            var hombrerasComandanteJediPlomas =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HOMBRERASDECOMANDANTEJEDIPLOMAS"
                 );
 
-            hombrerasComandateJediPlomas.Name.English(
+            hombrerasComandanteJediPlomas.Name.English(
                 "Gray Jedi Commander Pauldrons"
             );
 
-            hombrerasComandateJediPlomas.Name.Spanish(
+            hombrerasComandanteJediPlomas.Name.Spanish(
                 "Hombreras de Comandante Jedi Grises"
             );
 
-            hombrerasComandateJediPlomas.Description.English(
+            hombrerasComandanteJediPlomas.Description.English(
                 "Gray Jedi commander pauldrons combining traditional Jedi attire with battlefield command equipment."
             );
 
-            hombrerasComandateJediPlomas.Description.Spanish(
+            hombrerasComandanteJediPlomas.Description.Spanish(
                 "Hombreras grises de comandante Jedi que combinan la vestimenta tradicional Jedi con equipo de mando de batalla."
             );
 
-            hombrerasComandateJediPlomas.Crafting.Add(
+            hombrerasComandanteJediPlomas.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            hombrerasComandateJediPlomas.RequiredItems.Add(
+            hombrerasComandanteJediPlomas.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            hombrerasComandateJediPlomas.RequiredItems.Add(
+            hombrerasComandanteJediPlomas.RequiredItems.Add(
                 "LeatherScraps",
                 6
             );
 
-            hombrerasComandateJediPlomas.RequiredItems.Add(
+            hombrerasComandanteJediPlomas.RequiredItems.Add(
                 "ORV_Plastoide",
                 4
             );
 
-            hombrerasComandateJediPlomas.RequiredItems.Add(
+            hombrerasComandanteJediPlomas.RequiredItems.Add(
                 "LinenThread",
                 4
             );
 
-            hombrerasComandateJediPlomas.CraftAmount = 1;
+            hombrerasComandanteJediPlomas.CraftAmount = 1;
 
-            hombrerasComandateJediPlomas.Prefab
+            hombrerasComandanteJediPlomas.Prefab
                 .GetComponent<
                     ItemDrop>()
                 .m_itemData.m_shared
@@ -7671,65 +7671,65 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            hombrerasComandateJediPlomas.RecipeIsActive =
+            hombrerasComandanteJediPlomas.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             MaterialReplacer.RegisterPlayerArmorDoubleSided(
-                hombrerasComandateJediPlomas.Prefab
+                hombrerasComandanteJediPlomas.Prefab
             );
             
             // Last recipe toggle bound in Awake, so _recipeIsActiveConfig ends up holding this
             // entry.
-            var hombrerasComandateJediRed =
+            var hombrerasComandanteJediRed =
                 new Item(
                     "starwarsarmadurasexp",
                     "STA_HOMBRERASDECOMANDANTEJEDIRED"
                 );
 
-            hombrerasComandateJediRed.Name.English(
+            hombrerasComandanteJediRed.Name.English(
                 "Red Jedi Commander Pauldrons"
             );
 
-            hombrerasComandateJediRed.Name.Spanish(
+            hombrerasComandanteJediRed.Name.Spanish(
                 "Hombreras de Comandante Jedi Rojas"
             );
 
-            hombrerasComandateJediRed.Description.English(
+            hombrerasComandanteJediRed.Description.English(
                 "Red Jedi commander pauldrons combining traditional Jedi attire with battlefield command equipment."
             );
 
-            hombrerasComandateJediRed.Description.Spanish(
+            hombrerasComandanteJediRed.Description.Spanish(
                 "Hombreras rojas de comandante Jedi que combinan la vestimenta tradicional Jedi con equipo de mando de batalla."
             );
 
-            hombrerasComandateJediRed.Crafting.Add(
+            hombrerasComandanteJediRed.Crafting.Add(
                 "ForjaEstelar",
                 2
             );
 
-            hombrerasComandateJediRed.RequiredItems.Add(
+            hombrerasComandanteJediRed.RequiredItems.Add(
                 "Iron",
                 10
             );
 
-            hombrerasComandateJediRed.RequiredItems.Add(
+            hombrerasComandanteJediRed.RequiredItems.Add(
                 "LeatherScraps",
                 6
             );
 
-            hombrerasComandateJediRed.RequiredItems.Add(
+            hombrerasComandanteJediRed.RequiredItems.Add(
                 "ORV_Plastoide",
                 4
             );
 
-            hombrerasComandateJediRed.RequiredItems.Add(
+            hombrerasComandanteJediRed.RequiredItems.Add(
                 "LinenThread",
                 4
             );
 
-            hombrerasComandateJediRed.CraftAmount = 1;
+            hombrerasComandanteJediRed.CraftAmount = 1;
 
-            hombrerasComandateJediRed.Prefab
+            hombrerasComandanteJediRed.Prefab
                 .GetComponent<
                     ItemDrop>()
                 .m_itemData.m_shared
@@ -7743,11 +7743,11 @@ namespace Vikingsoldrepublicexp
                     ""
                 );
 
-            hombrerasComandateJediRed.RecipeIsActive =
+            hombrerasComandanteJediRed.RecipeIsActive =
                 _recipeIsActiveConfig;
             
             MaterialReplacer.RegisterPlayerArmorDoubleSided(
-                hombrerasComandateJediRed.Prefab
+                hombrerasComandanteJediRed.Prefab
             );
             // Runs after every item is set up and before patches are applied.
             starwarsexphiden.Init(base.Logger);
