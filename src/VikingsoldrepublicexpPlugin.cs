@@ -270,12 +270,9 @@ namespace Vikingsoldrepublicexp
             // Shared data belongs to the prefab. Every copy of the item reads it, including copies
             // already in saved inventories, because the game rebuilds shared data from the prefab
             // rather than saving it with the item.
-            var satchelShared =
-                mochilaSTA_WookieSatchel.Prefab.GetComponent<ItemDrop>().m_itemData.m_shared;
-
             // Max quality 4 allows three upgrades at the per-level amounts above. m_itemType is
             // left as the prefab has it.
-            satchelShared.m_maxQuality = 4;
+            mochilaSTA_WookieSatchel.Prefab.GetComponent<ItemDrop>().m_itemData.m_shared.m_maxQuality = 4;
             // Section name matches the prefab name.
             _recipeIsActiveConfig = config("STA_BolsoWookie", "IsRecipeEnabled", Toggle.On, "Determines if the recipe is enabled for this prefab");
             mochilaSTA_WookieSatchel.RecipeIsActive = _recipeIsActiveConfig;
@@ -372,7 +369,7 @@ namespace Vikingsoldrepublicexp
 
             // Loads sfx_SonidoWookie from the "wookiearmor" bundle and registers it under that
             // name.
-            var customSfxPrefab = RegisterPrefab("wookiearmor", "sfx_SonidoWookie");
+            RegisterPrefab("wookiearmor", "sfx_SonidoWookie");
 
             // From here on, items also get explicit stats written to shared data. These values
             // replace whatever the prefab carried.
@@ -2804,15 +2801,12 @@ namespace Vikingsoldrepublicexp
 
             dengarmochila.CraftAmount = 1;
 
-            // Kept in a local only for the single max-quality write below.
-            var dengarmochilaShared =
-                dengarmochila.Prefab
-                    .GetComponent<
-                        ItemDrop>()
-                    .m_itemData.m_shared;
-
             // 4 allows three upgrades at the per-level amounts above.
-            dengarmochilaShared.m_maxQuality = 4;
+            dengarmochila.Prefab
+                .GetComponent<
+                    ItemDrop>()
+                .m_itemData.m_shared
+                .m_maxQuality = 4;
 
             _recipeIsActiveConfig =
                 config(
@@ -2889,15 +2883,12 @@ namespace Vikingsoldrepublicexp
 
             clonMedicinalMochila.CraftAmount = 1;
 
-            var clonMedicinalMochilaShared =
-                clonMedicinalMochila.Prefab
-                    .GetComponent<
-                        ItemDrop>()
-                    .m_itemData.m_shared;
-
             // Three upgrades, like the other backpacks.
-            clonMedicinalMochilaShared.m_maxQuality =
-                4;
+            clonMedicinalMochila.Prefab
+                .GetComponent<
+                    ItemDrop>()
+                .m_itemData.m_shared
+                .m_maxQuality = 4;
 
             _recipeIsActiveConfig =
                 config(
@@ -2968,15 +2959,12 @@ namespace Vikingsoldrepublicexp
 
             clonMochila.CraftAmount = 1;
 
-            var clonMochilaShared =
-                clonMochila.Prefab
-                    .GetComponent<
-                        ItemDrop>()
-                    .m_itemData.m_shared;
-
             // Three upgrades.
-            clonMochilaShared.m_maxQuality =
-                4;
+            clonMochila.Prefab
+                .GetComponent<
+                    ItemDrop>()
+                .m_itemData.m_shared
+                .m_maxQuality = 4;
 
             _recipeIsActiveConfig =
                 config(
@@ -7751,10 +7739,9 @@ namespace Vikingsoldrepublicexp
             );
             // Runs after every item is set up and before patches are applied.
             starwarsexphiden.Init(base.Logger);
-            Assembly assembly = Assembly.GetExecutingAssembly();
             // Applies every Harmony patch class in this assembly under the GUID id. It runs only
             // if every item above was created without throwing.
-            _harmony.PatchAll(assembly);
+            _harmony.PatchAll(Assembly.GetExecutingAssembly());
             // Started last, so a reload can never run while items are still being set up.
             SetupWatcher();
         }
